@@ -10,7 +10,7 @@ namespace AppRun
 
         protected override void OnStart(string[] args)
         {
-            StreamReader sr = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "AppRunPath.txt");
+            StreamReader sr = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppRunPath.txt"));
             string AppName = sr.ReadLine();
             sr.Close();
 
