@@ -12,6 +12,8 @@ check() { if "${@:2}"; then passed=$((passed + 1)); echo "ok: $1"; else failed=$
 waitfor() { for _ in $(seq 200); do "$@" && return 0; sleep 0.1; done; return 1; }
 gone() { test -n "$1" && ! ps -p "$1" -o stat= | grep -qv Z; }
 logged() { grep -rqs "$2" "$tmp/$1/events"; }
+# mono-service catches SIGTERM only once OnStart has returned; an earlier SIGTERM ends it without OnStop.
+stop() { waitfor test -s "$tmp/$1/lock" && host=$(cat "$tmp/$1/lock") && waitfor grep -qs "^SigCgt:.*[4-7c-f]...$" /proc/$host/status; kill "$host"; }
 
 # service NAME BODY: a copy of AppRun in $tmp/NAME/svc whose AppRunPath.txt names a script that records its
 # working directory and pid, then runs BODY.
@@ -27,17 +29,16 @@ start run
 check "start: the program runs in the service's folder" waitfor grep -qsx "$tmp/run/svc" "$tmp/run/cwd"
 check "start: 'Service started at' is logged" waitfor logged run "Service started at"
 
-waitfor test -s "$tmp/run/lock"
-kill "$(cat "$tmp/run/lock" 2>/dev/null)"
+stop run
 check "stop: the program is killed" waitfor gone "$(cat "$tmp/run/pid" 2>/dev/null)"
 check "stop: 'Service shutdown at' is logged" waitfor logged run "Service shutdown at"
 
 service exited 'exit 0'
 start exited
-waitfor test -s "$tmp/exited/lock" && waitfor test -s "$tmp/exited/pid" && waitfor gone "$(cat "$tmp/exited/pid")"
-host=$(cat "$tmp/exited/lock" 2>/dev/null)
-kill "$host"
+waitfor test -s "$tmp/exited/pid" && waitfor gone "$(cat "$tmp/exited/pid")"
+stop exited
 check "stop after the program exited: the host stops" waitfor gone "$host"
+check "stop after the program exited: 'Service shutdown at' is logged" waitfor logged exited "Service shutdown at"
 
 # AppRunPath.txt lies beside the folder, where a path built without a separator would find it.
 service missing 'exit 0'

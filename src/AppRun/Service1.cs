@@ -37,7 +37,8 @@ namespace AppRun
         {
             try
             {
-                myProcess.Kill();
+                if (!myProcess.HasExited)
+                    myProcess.Kill();
                 EventLog eventlog = new EventLog("Application");
                 eventlog.Source = "ServiceTimer";
                 eventlog.WriteEntry("Service shutdown at " + DateTime.Now);
