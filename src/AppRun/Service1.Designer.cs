@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace AppRun
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Resources;
 using System.IO;
 
 namespace AppRun
@@ -27,7 +26,7 @@ namespace AppRun
                 eventlog.WriteEntry("Service started at " + DateTime.Now);
                 eventlog.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -44,7 +43,7 @@ namespace AppRun
                 eventlog.WriteEntry("Service shutdown at " + DateTime.Now);
                 eventlog.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
